@@ -34,4 +34,10 @@ public class GAMESTARTUP : MonoBehaviour {
 
 	public static bool justStarted = true;
 
+	// Runs after every Awake of the menu load, so only the first load after the start skips the
+	// rate prompt.
+	private void Start() {
+		justStarted = false;
+	}
+
 }
