@@ -75,6 +75,9 @@ public class GameEnded : MonoBehaviour {
 		// Margin 1 to 4. A margin of 3 or 4 also reaches the theme checks further down.
 		if ((GameObject.Find ("DOOR").GetComponent<GoalTrigger> ().playerScore - GameObject.Find ("Main Camera").GetComponent<GeneralScript> ().opponentsScore < 5) && (GameObject.Find ("DOOR").GetComponent<GoalTrigger> ().playerScore - GameObject.Find ("Main Camera").GetComponent<GeneralScript> ().opponentsScore > 0)) {
 			GameObject.Find ("Main Camera").GetComponent<Google_Achievements> ().Achievement_Win ();
+		}
+		// Any win, margin 1 or more, reaches the Novruz unlock.
+		if (GameObject.Find ("DOOR").GetComponent<GoalTrigger> ().playerScore - GameObject.Find ("Main Camera").GetComponent<GeneralScript> ().opponentsScore > 0) {
 			// Each unlock is guarded by its own "yes" flag, so its toast and achievement fire only
 			// once. Unlocks happen only on hard, and the team just played decides which theme is
 			// next.
