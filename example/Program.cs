@@ -39,12 +39,24 @@ public static class Program {
 		if (words.Length == 0)
 			return;
 		GameObject target = words.Length > 1 ? GameObject.Find (words [1]) : null;
+		if (target == null && words.Length > 1 && new[] { "click", "type", "set", "hit", "show" }.Contains (words [0]))
+			Console.WriteLine ("No active object " + words [1]);
+		else
+			try {
+				Command (words, target, line);
+			} catch (Exception e) {
+				Console.WriteLine ("Exception: " + (e.InnerException ?? e));
+			}
+		Engine.Frame (Step);
+	}
+
+	static void Command (string[] words, GameObject target, string line) {
 		switch (words [0]) {
 		case "click":
 			Click (target, words [2], words.Length > 3 ? words [3] : null);
 			break;
 		case "type":
-			target.GetComponent<InputField> ().text = line.Substring (line.IndexOf (words [1]) + words [1].Length).Trim ();
+			target.GetComponent<InputField> ().text = line.Substring (line.IndexOf (words [1], words [0].Length) + words [1].Length).Trim ();
 			break;
 		case "set":
 			if (target.GetComponent<Slider> () != null)
@@ -78,7 +90,6 @@ public static class Program {
 			Console.WriteLine ("Unknown command: " + words [0]);
 			break;
 		}
-		Engine.Frame (Step);
 	}
 
 	// A UI event: the public method of a component on the object, its argument converted.

@@ -17,17 +17,49 @@ public class Google_Achievements : MonoBehaviour {
 	const string iqVsAiID = "achievement_iq_vs_ai";
 	const string novruzID = "achievement_novruz";
 
-	public void Achievement_Bombardier () { Report (bombardierID); }
-	public void Achievement_Win () { Report (winID); }
-	public void Achievement_BigWin () { Report (bigWinID); }
-	public void Achievement_Lost () { Report (lostID); }
-	public void Achievement_BigLost () { Report (bigLostID); }
-	public void Achievement_Golden () { Report (goldenID); }
-	public void Achievement_BecomingPro () { Report (becomingProID); }
-	public void Achievement_LetItSnow () { Report (letItSnowID); }
-	public void Achievement_TheyCanBreakYourPhone () { Report (theyCanBreakYourPhoneID); }
-	public void Achievement_IQ_vs_AI () { Report (iqVsAiID); }
-	public void Achievement_Novruz () { Report (novruzID); }
+	public void Achievement_Bombardier () {
+		Report (bombardierID);
+	}
+
+	public void Achievement_Win () {
+		Report (winID);
+	}
+
+	public void Achievement_BigWin () {
+		Report (bigWinID);
+	}
+
+	public void Achievement_Lost () {
+		Report (lostID);
+	}
+
+	public void Achievement_BigLost () {
+		Report (bigLostID);
+	}
+
+	public void Achievement_Golden () {
+		Report (goldenID);
+	}
+
+	public void Achievement_BecomingPro () {
+		Report (becomingProID);
+	}
+
+	public void Achievement_LetItSnow () {
+		Report (letItSnowID);
+	}
+
+	public void Achievement_TheyCanBreakYourPhone () {
+		Report (theyCanBreakYourPhoneID);
+	}
+
+	public void Achievement_IQ_vs_AI () {
+		Report (iqVsAiID);
+	}
+
+	public void Achievement_Novruz () {
+		Report (novruzID);
+	}
 
 	void Report (string achievementID) {
 		Social.ReportProgress (achievementID, 100, (bool success) => { });
