@@ -138,7 +138,7 @@ public class PauseMenuScript : MonoBehaviour {
         teamnamebox.text = langSwitcher.teamnamebox;
         helloConfirmButtonText.text = langSwitcher.confirm;
         nyuButtonText.text = langSwitcher.nyuButtonText;
-        clicktocontinue.text = langSwitcher.continuegame;
+        clicktocontinue.text = langSwitcher.clicktocontinue;
         pause.text = langSwitcher.pause;
         fastRestart.text = langSwitcher.restartgame;
         endgameMMenu.text = langSwitcher.backtomainmenu;
