@@ -24,6 +24,8 @@ public static class Program {
 		string line;
 		while (!quit && (line = Console.ReadLine ()) != null)
 			Run (line);
+		// Unity writes PlayerPrefs to disk when the application quits.
+		PlayerPrefs.Save ();
 	}
 
 	// Loads scene 0 and runs its first frame.

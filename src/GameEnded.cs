@@ -46,8 +46,8 @@ public class GameEnded : MonoBehaviour {
 
 
 	/// <summary>
-	/// Returns the match to zero without reloading the scene. Music restarts only when the music
-	/// setting is "enabled", since gameEND stopped it.
+	/// Returns the match to zero without reloading the scene and lets scaled time run again. Music
+	/// restarts only when the music setting is "enabled", since gameEND stopped both.
 	/// </summary>
 	public void FastRestart(){
 		if (PlayerPrefs.GetString ("music") == "enabled") {
@@ -62,6 +62,7 @@ public class GameEnded : MonoBehaviour {
 		GameObject.Find ("goal_indicator").GetComponent<Image> ().color = Color.clear;
 		GameObject.Find ("corner_banner_left_top").GetComponent<Flag_trigger> ().ResetFlagsNOW ();
 		endGameDialogue.SetActive(false);
+		Time.timeScale = 1;
 	}
 
 

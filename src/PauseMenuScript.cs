@@ -297,6 +297,15 @@ public class PauseMenuScript : MonoBehaviour {
         touchtocontinueOpened = true;
         GameObject.Find("Main Camera").GetComponent<AudioSource>().UnPause();
     }
+    /// <summary>
+    /// Called by the click-to-continue button: hides it and lets scaled time run again.
+    /// </summary>
+    public void ClickToContinue()
+    {
+        GameObject.Find("HelloEndParent").GetComponent<HelloScript>().clickToContinueButton.SetActive(false);
+        touchtocontinueOpened = false;
+        Time.timeScale = 1;
+    }
     #endregion
     #region AndroidButtonController
     /// <summary>

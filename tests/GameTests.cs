@@ -207,7 +207,7 @@ public class GameTests {
 		Assert.True (Time.timeScale == 0 && ended.endGameDialogue.activeSelf && !ended.bgMusic.isPlaying);
 
 		Play.Do ("click HelloEndParent FastRestart");
-		Assert.Equal ((0, false, 85), (Play.Find<GoalTrigger> ("DOOR").playerScore, ended.endGameDialogue.activeSelf, ended.timerText.fontSize));
+		Assert.Equal ((0, false, 85, 1f), (Play.Find<GoalTrigger> ("DOOR").playerScore, ended.endGameDialogue.activeSelf, ended.timerText.fontSize, Time.timeScale));
 		Play.Do ("click HelloEndParent EndOKtoMainMenu");
 		MainMenuScript menu = Play.Find<MainMenuScript> ("Canvas");
 		Assert.False (menu.OptionsDialogue.activeSelf || menu.DonateDialogue.activeSelf);
@@ -266,8 +266,8 @@ public class GameTests {
 
 		Play.Do ("key Menu");
 		Assert.True (pause.PauseMenuDialogue.activeSelf);
-		Play.Do ("click PauseMenu ResumeGame");
-		Time.timeScale = 1;
+		Play.Do ("click PauseMenu ResumeGame", "click PauseMenu ClickToContinue");
+		Assert.True (Time.timeScale == 1 && !Hello ().clickToContinueButton.activeSelf && !PauseMenuScript.touchtocontinueOpened);
 		Play.Do ("pause");
 		Assert.True (pause.PauseMenuDialogue.activeSelf);
 
