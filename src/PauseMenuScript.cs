@@ -129,7 +129,7 @@ public class PauseMenuScript : MonoBehaviour {
         mmenu_yes.text = langSwitcher.yes;
         mmenu_no.text = langSwitcher.no;
         exitConfirm.text = langSwitcher.exitconfirm;
-        levelSelectConfirm.text = langSwitcher.exitconfirm;
+        levelSelectConfirm.text = langSwitcher.restartconfirm;
         mmenuconfirm.text = langSwitcher.mmenuconfirm;
         continuegame.text = langSwitcher.continuegame;
         levelSelect.text = langSwitcher.levelSelect;

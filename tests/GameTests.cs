@@ -255,7 +255,7 @@ public class GameTests {
 		Assert.True (pause.PauseMenuDialogue.activeSelf && Time.timeScale == 0 && !music.isPlaying);
 		Play.Do ("click PauseMenu ResumeGame");
 		Assert.True (!pause.PauseMenuDialogue.activeSelf && Hello ().clickToContinueButton.activeSelf && music.isPlaying);
-		Assert.Equal (("Touch to Continue", "Resume"), (pause.clicktocontinue.text, pause.continuegame.text));
+		Assert.Equal (("Touch to Continue", "Resume", "Restart the\n Current Game?"), (pause.clicktocontinue.text, pause.continuegame.text, pause.levelSelectConfirm.text));
 
 		Play.Do ("click PauseMenu SetControlType 2", "click PauseMenu SoundControl", "click PauseMenu MusicControl");
 		Assert.True (pause.SINGLE_CONTROL.activeSelf && !pause.LEFT_CONTROL.activeSelf && pause.tick_single_touch.enabled);
