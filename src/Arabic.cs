@@ -49,9 +49,8 @@ public class Arabic {
         langSwitcher.endgametitle = ArabicSupport.ArabicFixer.Fix("مشروع قانون");
         langSwitcher.restartgame = ArabicSupport.ArabicFixer.Fix("إبدأ من جديد");
         langSwitcher.levelSelect = ArabicSupport.ArabicFixer.Fix("اختيار المستوى");
-        // The colour tag sits inside the text passed to Fix, unlike the unlock messages, which
-        // keep their markup outside Fix.
-        langSwitcher.golden = ArabicSupport.ArabicFixer.Fix("<color= yellow>الهدف الذهبي</color>");
+        // The colour tag stays outside Fix, as in the unlock messages, so it is not reordered.
+        langSwitcher.golden = "<color=yellow>" + ArabicSupport.ArabicFixer.Fix("الهدف الذهبي") + "</color>";
         langSwitcher.gameEnded = ArabicSupport.ArabicFixer.Fix("أكثر من لعبة");
         langSwitcher.difLevel = ArabicSupport.ArabicFixer.Fix("صعوبة");
         langSwitcher.easy = ArabicSupport.ArabicFixer.Fix("سهل");

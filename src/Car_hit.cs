@@ -47,8 +47,9 @@ public class Car_hit : MonoBehaviour {
 
 				hitSound.Play();
 
+				StopCoroutine("HitCorotine");
 				if(alarm)
-				StartCoroutine(HitCorotine());
+				StartCoroutine("HitCorotine");
 				
 			}
 						   

@@ -75,7 +75,7 @@ public class Flag_trigger : MonoBehaviour {
 				}
 			
 				else
-					StartCoroutine(FlagShow(0.015f));
+					StartCoroutine("FlagShow", 0.015f);
 
 			
 
@@ -172,6 +172,7 @@ public class Flag_trigger : MonoBehaviour {
 		{
 		
 		flag.GetComponent<Flag_trigger>().down = false;
+		flag.GetComponent<Flag_trigger>().StopCoroutine("FlagShow");
 		
 		// This mirrors FlagHide but has no yield, so each flag snaps to 0 degrees within one
 		// frame.

@@ -537,8 +537,9 @@ public class Player_Type_Control_Script : MonoBehaviour {
 					Tornado.tornadoStaticBool = true;
 					// The repeat interval is picked once per call. Random.Range with ints excludes
 					// the upper bound, so it is 15 to 19 seconds and then stays fixed. The first
-					// call fires at once, after 0 seconds. Each selection of this theme starts
-					// another repeat on the same object.
+					// call fires at once, after 0 seconds. Each selection of this theme replaces
+					// the repeat started before on the same object.
+					tornado.CancelInvoke ("TornadoMethod");
 					tornado.InvokeRepeating ("TornadoMethod", 0f, Random.Range (15, 20));
 					foreach (GameObject car in cars ) {
 						car.SetActive (false);				

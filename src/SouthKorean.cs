@@ -105,7 +105,7 @@ public class SouthKorean {
 
 
 		// Must be set before aboutText, which embeds this string.
-		langSwitcher.gameVersionText = "<size=45>번역: " + langSwitcher.gameRealVersion + " </size>";
+		langSwitcher.gameVersionText = "<size=45>버전: " + langSwitcher.gameRealVersion + " </size>";
 
 		// Depends on gameName and gameVersionText being ready. The block of newlines reserves
 		// vertical space between the version line and the credits.

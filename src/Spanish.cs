@@ -21,7 +21,7 @@ public class Spanish {
 		langSwitcher.aboutButtonText = "Acerca";
 		langSwitcher.highscoresButtonText = "Puntajes Altos";
 		langSwitcher.soundenable = "Sonido\n AC";
-		langSwitcher.sounddisable = "Sound\n AP";
+		langSwitcher.sounddisable = "Sonido\n AP";
 		langSwitcher.musicenable = "Música\n AC";
 		langSwitcher.musicdisable = "Música\n AP";
 		langSwitcher.teamask = "1. Nombre del equipo:";

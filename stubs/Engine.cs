@@ -9,7 +9,7 @@ using System.Reflection;
 namespace UnityEngine
 {
 	public static class Engine {
-		internal class Routine { public MonoBehaviour owner; public IEnumerator steps; public float resumeAt; public int afterFrame; }
+		internal class Routine { public MonoBehaviour owner; public IEnumerator steps; public string method; public float resumeAt; public int afterFrame; }
 		internal class Repeat { public MonoBehaviour owner; public string method; public float next, rate; }
 
 		internal static List<GameObject> objects = new List<GameObject> ();
@@ -135,8 +135,8 @@ namespace UnityEngine
 			}
 		}
 
-		internal static Coroutine StartCoroutine (MonoBehaviour owner, IEnumerator steps) {
-			var routine = new Routine { owner = owner, steps = steps };
+		internal static Coroutine StartCoroutine (MonoBehaviour owner, IEnumerator steps, string method = null) {
+			var routine = new Routine { owner = owner, steps = steps, method = method };
 			routines.Add (routine);
 			Step (routine);
 			return new Coroutine ();

@@ -138,6 +138,20 @@ namespace UnityEngine
 			return Engine.StartCoroutine (this, routine);
 		}
 
+		// By name, as Unity's string form: only a coroutine started so can be stopped by name.
+		public Coroutine StartCoroutine (string methodName, object value = null) {
+			MethodInfo method = GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			return Engine.StartCoroutine (this, (IEnumerator)method.Invoke (this, value == null ? null : new[] { value }), methodName);
+		}
+
+		public void StopCoroutine (string methodName) {
+			Engine.routines.RemoveAll (r => r.owner == this && r.method == methodName);
+		}
+
+		public void CancelInvoke (string methodName) {
+			Engine.invokes.RemoveAll (r => r.owner == this && r.method == methodName);
+		}
+
 		public void InvokeRepeating (string methodName, float time, float repeatRate) {
 			Engine.invokes.Add (new Engine.Repeat { owner = this, method = methodName, next = Time.time + time, rate = repeatRate });
 		}

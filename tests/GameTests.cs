@@ -110,8 +110,12 @@ public class GameTests {
 		Play.Do ("click PLAYERS OpponentSwitch 4");
 		ParticleSystem tornado = Players ().tornadoGenerator;
 		Assert.True (Tornado.tornadoStaticBool && tornado.isPlaying);
+		// Choosing the theme again replaces the repeat (every 15 to 19 s) rather than adding one.
+		Play.Do ("wait 10", "click PLAYERS OpponentSwitch 4");
 		tornado.Stop ();
-		Play.Do ("wait 20");
+		Play.Do ("wait 10");
+		Assert.False (tornado.isPlaying);
+		Play.Do ("wait 10");
 		Assert.True (tornado.isPlaying);
 		Play.Do ("click PLAYERS OpponentSwitch 1", "wait 20");
 		Assert.False (Tornado.tornadoStaticBool || tornado.isPlaying);

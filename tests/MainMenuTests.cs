@@ -40,6 +40,7 @@ public class MainMenuTests {
 		Assert.Equal ("\uFEE2\uFECC\uFEE7", m.yes.text);
 		Assert.Equal ("\uFEFB", m.no.text);
 		Assert.Equal ("\u061F\uFE94\uFE92\uFECC\uFEE0\uFEDF\uFE8D \uFED9\uFEAE\uFE97", m.exitConfirm.text);
+		Assert.Matches ("^<color=yellow>[^<>]+</color>$", langSwitcher.golden);
 	}
 
 	[Fact]
