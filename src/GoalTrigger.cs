@@ -48,22 +48,22 @@ public class GoalTrigger : MonoBehaviour {
 	void BombardierCounter()
 	{
 
-		int counterXXX = 0;
+		int goalsCount = 0;
 
 		// GetInt returns 0 when the key is absent, so a first goal stores 1.
 		if(PlayerPrefs.GetInt("GoalsCount") > 0)
 		{
-			counterXXX = PlayerPrefs.GetInt("GoalsCount");
+			goalsCount = PlayerPrefs.GetInt("GoalsCount");
 		}
-		counterXXX++;
+		goalsCount++;
 
-		PlayerPrefs.SetInt("GoalsCount", counterXXX);
+		PlayerPrefs.SetInt("GoalsCount", goalsCount);
 
 		PlayerPrefs.Save();
 
 
 		// Once 50 goals are reached, the achievement call repeats on every later goal.
-		if(counterXXX >= 50)
+		if(goalsCount >= 50)
 		{
 			GameObject.Find("Main Camera").GetComponent<Google_Achievements>().Achievement_Bombardier();
 		}
